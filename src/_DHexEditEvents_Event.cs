@@ -1,0 +1,10 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace XtremeSuiteControls
+{
+	[ComVisible(false)]
+	public interface _DHexEditEvents_Event
+	{
+	}
+}
