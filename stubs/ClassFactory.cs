@@ -3,8 +3,8 @@ using System.Runtime.InteropServices;
 
 namespace XtremeSuiteControls.StandIn
 {
-	// The class object that the OCX registers for each of its COM classes: it makes the stand-in of the class,
-	// and refuses a licensed class, as the OCX does on a machine without a licence.
+	// Stand-in for the class object that the OCX registers for each of its COM classes: it makes the class's
+	// stand-in, and refuses a licensed class, as the OCX does on a machine without a licence.
 	public class ClassFactory : IClassFactory
 	{
 		const int ClassNotLicensed = unchecked((int)0x80040112);
