@@ -95,10 +95,13 @@ namespace XtremeSuiteControls.StandIn
 
 		public void ExchangeInt(string PropName, ref int Value, int DefaultValue)
 		{
-			if (Loading)
-				Value = Read(PropName) == null ? DefaultValue : int.Parse(Read(PropName));
-			else
+			if (!Loading)
+			{
 				Store(PropName, Value);
+				return;
+			}
+			var stored = Read(PropName);
+			Value = stored == null ? DefaultValue : int.Parse(stored);
 		}
 
 		public void EmptySection()
