@@ -18,8 +18,7 @@ namespace XtremeSuiteControls {
         }
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.ListViewSubItems.GetEnumerator
-        ///BCFunc docs:GetEnumerator() 
+        /// GetEnumerator()
         /// </summary>
          [DispId(-4)]
         [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
@@ -35,24 +34,21 @@ namespace XtremeSuiteControls {
         }
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.ListViewSubItems.Add
-        ///BCFunc docs:Add(Index as Variant, Key as Variant, Text as Variant) 
+        /// Add(Index as Variant, Key as Variant, Text as Variant)
         /// </summary>
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.Interface)]
         ListViewSubItem Add([In, Optional, MarshalAs(UnmanagedType.Struct)] object Index, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Key, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Text);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.ListViewSubItems.Clear
-        ///BCFunc docs:Clear function 
+        /// Clear function
         /// </summary>
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void Clear();
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.ListViewSubItems.Remove
-        ///BCFunc docs:Remove(Index as Variant) 
+        /// Remove(Index as Variant)
         /// </summary>
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -66,16 +62,14 @@ namespace XtremeSuiteControls {
     public interface MarkupContext {
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.MarkupContext.SetMethod
-        ///BCFunc docs:SetMethod(Handler as Object, Method as String) 
+        /// SetMethod(Handler as Object, Method as String)
         /// </summary>
         [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void SetMethod([In, MarshalAs(UnmanagedType.IDispatch)] object Handler, [In, MarshalAs(UnmanagedType.BStr)] string Method);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.MarkupContext.SetHandler
-        ///BCFunc docs:SetHandler(Handler as Object) 
+        /// SetHandler(Handler as Object)
         /// </summary>
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -116,24 +110,21 @@ namespace XtremeSuiteControls {
     public class PopupControlClass : _DPopupControl, PopupControl, _DPopupControlEvents_Event {
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControl.SetSize
-        ///BCFunc docs:SetSize(cx as Long, cy as Long) 
+        /// SetSize(cx as Long, cy as Long)
         /// </summary>
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetSize([In] int cx, [In] int cy);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControl.Show
-        ///BCFunc docs:Show function 
+        /// Show function
         /// </summary>
         [DispId(11)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Show();
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControl.AddItem
-        ///BCFunc docs:AddItem(Left as Long, Top as Long, Right as Long, Bottom as Long, Caption as String, BackgroundColor as Variant, BorderColor as Variant) 
+        /// AddItem(Left as Long, Top as Long, Right as Long, Bottom as Long, Caption as String, BackgroundColor as Variant, BorderColor as Variant)
         /// </summary>
         [DispId(12)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -141,40 +132,35 @@ namespace XtremeSuiteControls {
         public virtual extern PopupControlItem AddItem([In] int Left, [In] int Top, [In] int Right, [In] int Bottom, [In, MarshalAs(UnmanagedType.BStr)] string Caption, [In, Optional, MarshalAs(UnmanagedType.Struct)] object BackgroundColor, [In, Optional, MarshalAs(UnmanagedType.Struct)] object BorderColor);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControl.RemoveAllItems
-        ///BCFunc docs:RemoveAllItems function 
+        /// RemoveAllItems function
         /// </summary>
         [DispId(13)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RemoveAllItems();
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControl.Close
-        ///BCFunc docs:Close function 
+        /// Close function
         /// </summary>
         [DispId(15)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Close();
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControl.Hide
-        ///BCFunc docs:Hide function 
+        /// Hide function
         /// </summary>
         [DispId(16)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Hide();
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControl.RemoveItem
-        ///BCFunc docs:RemoveItem(Index as Long) 
+        /// RemoveItem(Index as Long)
         /// </summary>
         [DispId(19)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RemoveItem([In] int Index);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControl.Item
-        ///BCFunc docs:Item(Index as Long) 
+        /// Item(Index as Long)
         /// </summary>
         [DispId(0)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -192,40 +178,35 @@ namespace XtremeSuiteControls {
     public class PopupControlItemClass : IPopupControlItem, PopupControlItem {
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControlItem.SetIcon
-        ///BCFunc docs:SetIcon(Handle as Handle, itemIcon as XTPPopupItemIcon) 
+        /// SetIcon(Handle as Handle, itemIcon as XTPPopupItemIcon)
         /// </summary>
         [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetIcon([In, ComAliasName("stdole.OLE_HANDLE")] int Handle, [In] XTPPopupItemIcon itemIcon);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControlItem.SetIcons
-        ///BCFunc docs:SetIcons(Handle as Handle, TransparentColor as OLE_COLOR, itemIcon as XTPPopupItemIcon) 
+        /// SetIcons(Handle as Handle, TransparentColor as OLE_COLOR, itemIcon as XTPPopupItemIcon)
         /// </summary>
         [DispId(10)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetIcons([In, ComAliasName("stdole.OLE_HANDLE")] int Handle, [In, ComAliasName("stdole.OLE_COLOR")] uint TransparentColor, [In] XTPPopupItemIcon itemIcon);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControlItem.CenterIcon
-        ///BCFunc docs:CenterIcon function 
+        /// CenterIcon function
         /// </summary>
         [DispId(11)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void CenterIcon();
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControlItem.CalculateHeight
-        ///BCFunc docs:CalculateHeight function 
+        /// CalculateHeight function
         /// </summary>
         [DispId(12)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void CalculateHeight();
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PopupControlItem.CalculateWidth
-        ///BCFunc docs:CalculateWidth function 
+        /// CalculateWidth function
         /// </summary>
         [DispId(13)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -266,40 +247,35 @@ namespace XtremeSuiteControls {
     public interface PropExchange {
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PropExchange.CreateAsXML
-        ///BCFunc docs:CreateAsXML(Loading as Boolean, Section as String) 
+        /// CreateAsXML(Loading as Boolean, Section as String)
         /// </summary>
         [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         bool CreateAsXML(bool Loading, [MarshalAs(UnmanagedType.BStr)] string Section);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PropExchange.CreateAsRegistry
-        ///BCFunc docs:CreateAsRegistry(Loading as Boolean, Section as String) 
+        /// CreateAsRegistry(Loading as Boolean, Section as String)
         /// </summary>
         [DispId(2)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         bool CreateAsRegistry(bool Loading, [MarshalAs(UnmanagedType.BStr)] string Section);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PropExchange.CreateAsBinaryFile
-        ///BCFunc docs:CreateAsBinaryFile(Loading as Boolean, Path as String) 
+        /// CreateAsBinaryFile(Loading as Boolean, Path as String)
         /// </summary>
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         bool CreateAsBinaryFile(bool Loading, [MarshalAs(UnmanagedType.BStr)] string Path);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PropExchange.LoadFromFile
-        ///BCFunc docs:LoadFromFile(Path as String) 
+        /// LoadFromFile(Path as String)
         /// </summary>
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         bool LoadFromFile([MarshalAs(UnmanagedType.BStr)] string Path);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PropExchange.SaveToFile
-        ///BCFunc docs:SaveToFile(Path as String) 
+        /// SaveToFile(Path as String)
         /// </summary>
         [DispId(5)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -316,8 +292,7 @@ namespace XtremeSuiteControls {
         }
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PropExchange.GetSection
-        ///BCFunc docs:GetSection(Section as String) 
+        /// GetSection(Section as String)
         /// </summary>
         [DispId(7)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -325,16 +300,14 @@ namespace XtremeSuiteControls {
         PropExchange GetSection([MarshalAs(UnmanagedType.BStr)] string Section);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PropExchange.ExchangeString
-        ///BCFunc docs:ExchangeString(PropName as String, [Value] as String, DefaultValue as String) 
+        /// ExchangeString(PropName as String, [Value] as String, DefaultValue as String)
         /// </summary>
         [DispId(8)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         void ExchangeString([MarshalAs(UnmanagedType.BStr)] string PropName, [MarshalAs(UnmanagedType.BStr)] ref string Value, [MarshalAs(UnmanagedType.BStr)] string DefaultValue);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PropExchange.ExchangeInt
-        ///BCFunc docs:ExchangeInt(PropName as String, [Value] as Long, DefaultValue as Long) 
+        /// ExchangeInt(PropName as String, [Value] as Long, DefaultValue as Long)
         /// </summary>
         [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -365,8 +338,7 @@ namespace XtremeSuiteControls {
         }
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.PropExchange.EmptySection
-        ///BCFunc docs:EmptySection function 
+        /// EmptySection function
         /// </summary>
         [DispId(14)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -424,8 +396,7 @@ namespace XtremeSuiteControls {
     public class ResizerClass : _DResizer, Resizer, _DResizerEvents_Event {
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.Resizer.AddControl
-        ///BCFunc docs:AddControl(Name as String, x as Long, y as Long, Width as Long, Height as Long) 
+        /// AddControl(Name as String, x as Long, y as Long, Width as Long, Height as Long)
         /// </summary>
         [DispId(16)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -489,8 +460,7 @@ namespace XtremeSuiteControls {
     public class SuiteControlsGlobalSettingsClass : ISuiteControlsGlobalSettings, SuiteControlsGlobalSettings {
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.SuiteControlsGlobalSettings.CreatePropExchange
-        ///BCFunc docs:CreatePropExchange function 
+        /// CreatePropExchange function
         /// </summary>
         [DispId(107)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -507,8 +477,7 @@ namespace XtremeSuiteControls {
     public class TabControlClass : _DTabControl, TabControl, _DTabControlEvents_Event {
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.TabControl.InsertItem
-        ///BCFunc docs:InsertItem(Index as Long, Caption as String, Child as Handle, Image as Long) as TabControlItem
+        /// InsertItem(Index as Long, Caption as String, Child as Handle, Image as Long) as TabControlItem
         /// </summary>
         [DispId(1)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -516,24 +485,21 @@ namespace XtremeSuiteControls {
         public virtual extern TabControlItem InsertItem([In] int Index, [In, MarshalAs(UnmanagedType.BStr)] string Caption, [In, ComAliasName("stdole.OLE_HANDLE")] int Child, [In] int Image);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.TabControl.SetImageList
-        ///BCFunc docs:SetImageList(ImageList as IPictureDisp) 
+        /// SetImageList(ImageList as IPictureDisp)
         /// </summary>
         [DispId(3)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void SetImageList([In, MarshalAs(UnmanagedType.IDispatch)] object ImageList);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.TabControl.RemoveItem
-        ///BCFunc docs:RemoveItem(Index as Long) 
+        /// RemoveItem(Index as Long)
         /// </summary>
         [DispId(4)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RemoveItem([In] int Index);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.TabControl.Item
-        ///BCFunc docs:Item(Index as Long) as TabControlItem
+        /// Item(Index as Long) as TabControlItem
         /// </summary>
         [DispId(0)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -541,16 +507,14 @@ namespace XtremeSuiteControls {
         public virtual extern TabControlItem Item([In] int Index);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.TabControl.RemoveAll
-        ///BCFunc docs:RemoveAll function 
+        /// RemoveAll function
         /// </summary>
         [DispId(6)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void RemoveAll();
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.TabControl.HitTest
-        ///BCFunc docs:HitTest(x as Long, y as Long) as TabControlItem
+        /// HitTest(x as Long, y as Long) as TabControlItem
         /// </summary>
         [DispId(9)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -558,16 +522,14 @@ namespace XtremeSuiteControls {
         public virtual extern TabControlItem HitTest([In] int x, [In] int y);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.TabControl.ShowNavigateButton
-        ///BCFunc docs:ShowNavigateButton(Button as XTPTabNavigateButton, Flags as XTPTabNavigateButtonFlags) 
+        /// ShowNavigateButton(Button as XTPTabNavigateButton, Flags as XTPTabNavigateButtonFlags)
         /// </summary>
         [DispId(13)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void ShowNavigateButton([In] XTPTabNavigateButton Button, [In] XTPTabNavigateButtonFlags Flags);
 
         /// <summary>
-        ///BCFunc name:XtremeSuiteControls.TabControl.GetClientRect
-        ///BCFunc docs:GetClientRect(ByRef Left As Long, ByRef Top As Long, ByRef Right As Long, ByRef Bottom As Long) 
+        /// GetClientRect(ByRef Left As Long, ByRef Top As Long, ByRef Right As Long, ByRef Bottom As Long)
         /// </summary>
         [DispId(15)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
